@@ -18,7 +18,7 @@ namespace MBN_Resourcer
         }
         public QCDiag()
         {
-			string[,,] QCDiag_par = new string[,,]
+			QDiag = new string[,,]
 			{
 			    { { "DIAG_VERNO_F", "00", "Version Number Request/Response"}},
 				{ { "DIAG_ESN_F", "01", "Mobile Station ESN Request/Response"}},
@@ -134,7 +134,6 @@ namespace MBN_Resourcer
 				{ { "DIAG_EVENT_MASK_SET_F", "82", "Set the event mask"}},
 				{ { "DIAG_MAX_F", "83", "Number of packets defined."}}
 			};
-			QDiag = QCDiag_par;
 		}
 
     }
