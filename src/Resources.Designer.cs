@@ -26,8 +26,7 @@ namespace MBN_Resourcer
 				{
 					if (ReferenceEquals(resourceMan, null))
 					{
-						System.Resources.ResourceManager resourceManager = new System.Resources.ResourceManager("MBN_Resourcer.Properties.Resources", typeof(Resources).Assembly);
-						resourceMan = resourceManager;
+						resourceMan = new System.Resources.ResourceManager("MBN_Resourcer.Properties.Resources", typeof(Resources).Assembly);
 					}
 					return resourceMan;
 				}
